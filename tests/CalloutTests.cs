@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.Web.Core;
+using sinvwreco_.Example;
 using Xunit;
 
 namespace sinvwreco_.Tests
@@ -14,12 +14,6 @@ namespace sinvwreco_.Tests
 		{
 			yield return new object[] { "sinvwreco_.sinvwrec" };
 			yield return new object[] { "sinvwreco_.sinvwrecsel" };
-		}
-
-		// As the VW runtime does: the type by its name from the sinvwreco assembly.
-		static IIlboCallOut Create(string sClassName)
-		{
-			return (IIlboCallOut)Activator.CreateInstance(Assembly.Load("sinvwreco").GetType(sClassName, true));
 		}
 
 		Dictionary<string, object> htContextItems = new Dictionary<string, object>();
@@ -34,7 +28,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void ScreenConstruction(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			Assert.True(callout.Constructor_Start(ref htContextItems));
 			callout.AddViewInfo_Start(ref htContextItems);
 			callout.AddViewInfo_After_Context(ref htContextItems, ref ISManager, ref ISMContext);
@@ -52,7 +46,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void TaskSync(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			string sTargetURL;
 			string sServiceName = "sinvwreco_srv";
 			bool bServiceResult = true;
@@ -79,7 +73,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void TaskAsync(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			IAsyncResult ar = null;
 			bool bServiceResult = true;
 			Assert.True(callout.BeginPerformTask_Start(null, null, ref htContextItems));
@@ -99,7 +93,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void DataItemsAndControls(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			string sControlID = "txtRecNo";
 			string sLinkID = "";
 			string sDataItemName = "recno";
@@ -125,7 +119,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void ContextValues(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			string sContextName = "ICT_PARENTOU";
 			object sContextValue = "1";
 			callout.SetContextValue_Start(ref sContextName, ref sContextValue, ref htContextItems);
@@ -138,7 +132,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void ScreenDataAndDisplayURL(string sClassName)
 		{
-			IIlboCallOut callout = Create(sClassName);
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
 			string sTabName = "";
 			string sTaskName = "sinvwrecsrch";
 			callout.GetScreenData_Start(ref sTabName, ref nodeScreenInfo, ref htContextItems);
@@ -153,7 +147,7 @@ namespace sinvwreco_.Tests
 		[MemberData(nameof(Callouts))]
 		public void ILBOAndContextFace(string sClassName)
 		{
-			IILBO ilbo = (IILBO)Create(sClassName);
+			IILBO ilbo = (IILBO)Program.CreateCallout(sClassName);
 			string sTargetURL;
 			Assert.Null(ilbo.GetControl("txtRecNo"));
 			Assert.Equal("", ilbo.GetDataItem("", "recno", 1));

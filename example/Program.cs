@@ -1,6 +1,6 @@
 // The start: does the VW runtime's part for the sinvwreco callouts. It sets up the HTTP context of a VW request,
-// loads each callout by its class name, walks one screen round through its hooks, then reports an error through
-// each callout's FillMessageObject and prints what the session's message object holds.
+// loads each callout by its class name, walks one screen round through its hooks and then the error hook of each step,
+// then reports an error through each callout's FillMessageObject and prints what the session's message object holds.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -213,6 +213,40 @@ namespace sinvwreco_.Example
 			context.SetContextValue(sContextName, sContextValue);
 			Done("IContext.SetContextValue");
 			Print("IContext.GetContextValue", context.GetContextValue(sContextName));
+
+			// The error path: each step's error hook, with the exception that a failed step raises
+			Exception ex = new Exception("Search failed");
+			callout.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex);
+			Done("AddViewInfo_ErrHdlr");
+			callout.InitializeControls_ErrHdlr(ref htContextItems, ref ex);
+			Done("InitializeControls_ErrHdlr");
+			Print("GetControl_ErrHdlr", callout.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex));
+			Print("GetDataItem_ErrHdlr", callout.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems, ref ex));
+			Print("GetDataItemInstances_ErrHdlr", callout.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref htContextItems, ref ex));
+			callout.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+			Done("SetDataItem_ErrHdlr");
+			callout.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			Done("UpdateScreenData_ErrHdlr");
+			Print("PreProcess1_ErrHdlr", callout.PreProcess1_ErrHdlr(ref htContextItems, ref ex));
+			Print("PreProcess2_ErrHdlr", callout.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+			Print("PreProcess3_ErrHdlr", callout.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
+			Print("PerformTask_ErrHdlr", callout.PerformTask_ErrHdlr(sEventControlID, sEventName, "", out sTargetURL, ref htContextItems, ref ex));
+			Print("sTargetURL", sTargetURL);
+			Print("ExecuteService_ErrHdlr", callout.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
+			Print("BeginPerformTask_ErrHdlr", callout.BeginPerformTask_ErrHdlr(null, null, ref htContextItems, ref ex));
+			Print("BeginExecuteService_ErrHdlr", callout.BeginExecuteService_ErrHdlr(null, null, ref ex));
+			Print("EndExecuteService_ErrHdlr", callout.EndExecuteService_ErrHdlr(ref ar, ref ex));
+			Print("EndPerformTask_ErrHdlr", callout.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
+			callout.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref ex);
+			Done("SetContextValue_ErrHdlr");
+			Print("GetContextValue_ErrHdlr", callout.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex));
+			callout.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			Done("GetScreenData_ErrHdlr");
+			callout.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);
+			Done("GetTaskData_ErrHdlr");
+			Print("GetDisplayURL_ErrHdlr", callout.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+			callout.ResetControls_ErrHdlr(ref htContextItems, ref ex);
+			Done("ResetControls_ErrHdlr");
 		}
 	}
 }

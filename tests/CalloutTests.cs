@@ -145,6 +145,49 @@ namespace sinvwreco_.Tests
 
 		[Theory]
 		[MemberData(nameof(Callouts))]
+		public void ErrorPath(string sClassName)
+		{
+			IIlboCallOut callout = Program.CreateCallout(sClassName);
+			Exception ex = new Exception("Search failed");
+			string sControlID = "txtRecNo";
+			string sLinkID = "";
+			string sDataItemName = "recno";
+			long nInstance = 1;
+			string sValue = "R001";
+			string sTabName = "";
+			string sTaskName = "sinvwrecsrch";
+			string sServiceName = "sinvwreco_srv";
+			string sContextName = "ICT_PARENTOU";
+			object sContextValue = "1";
+			string sTargetURL;
+			IAsyncResult ar = null;
+			callout.AddViewInfo_ErrHdlr(ref htContextItems, ref ISManager, ref ISMContext, ref ex);
+			callout.InitializeControls_ErrHdlr(ref htContextItems, ref ex);
+			Assert.Null(callout.GetControl_ErrHdlr(ref htContextItems, ref sControlID, ref ex));
+			Assert.Equal("", callout.GetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref htContextItems, ref ex));
+			Assert.Equal(1, callout.GetDataItemInstances_ErrHdlr(ref sLinkID, ref sDataItemName, ref htContextItems, ref ex));
+			callout.SetDataItem_ErrHdlr(ref sLinkID, ref sDataItemName, ref nInstance, ref sValue, ref htContextItems, ref ex);
+			callout.UpdateScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			Assert.True(callout.PreProcess1_ErrHdlr(ref htContextItems, ref ex));
+			Assert.True(callout.PreProcess2_ErrHdlr(ref htContextItems, ref ex));
+			Assert.True(callout.PreProcess3_ErrHdlr(ref htContextItems, ref ex));
+			Assert.True(callout.PerformTask_ErrHdlr("btnSearch", "click", "", out sTargetURL, ref htContextItems, ref ex));
+			Assert.Equal("", sTargetURL);
+			Assert.True(callout.ExecuteService_ErrHdlr(ref sServiceName, ref ex));
+			Assert.True(callout.BeginPerformTask_ErrHdlr(null, null, ref htContextItems, ref ex));
+			Assert.True(callout.BeginExecuteService_ErrHdlr(null, null, ref ex));
+			Assert.True(callout.EndExecuteService_ErrHdlr(ref ar, ref ex));
+			Assert.True(callout.EndPerformTask_ErrHdlr(ar, ref htContextItems, ref ex));
+			callout.SetContextValue_ErrHdlr(ref sContextName, ref sContextValue, ref htContextItems, ref ex);
+			Assert.Null(callout.GetContextValue_ErrHdlr(ref sContextName, ref htContextItems, ref ex));
+			callout.GetScreenData_ErrHdlr(ref sTabName, ref nodeScreenInfo, ref htContextItems, ref ex);
+			callout.GetTaskData_ErrHdlr(ref sTabName, ref sTaskName, ref nodeScreenInfo, ref ex);
+			Assert.Equal("", callout.GetDisplayURL_ErrHdlr(ref sTabName, ref ex));
+			callout.ResetControls_ErrHdlr(ref htContextItems, ref ex);
+		}
+
+		[Theory]
+		[MemberData(nameof(Callouts))]
 		public void ILBOAndContextFace(string sClassName)
 		{
 			IILBO ilbo = (IILBO)Program.CreateCallout(sClassName);

@@ -1259,7 +1259,7 @@ namespace sinvwreco_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("sinvwrec : PreProcess1()",  "ILBO0011", exx.Message);
+				FillMessageObject("sinvwrec : PreProcess2()",  "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1272,7 +1272,7 @@ namespace sinvwreco_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("sinvwrec : PreProcess1()",  "ILBO0011", exx.Message);
+				FillMessageObject("sinvwrec : PreProcess2()",  "ILBO0012", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}	
@@ -1362,7 +1362,7 @@ namespace sinvwreco_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("sinvwrec : PreProcess1()",  "ILBO0011", exx.Message);
+				FillMessageObject("sinvwrec : PreProcess3()",  "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}
@@ -1375,7 +1375,7 @@ namespace sinvwreco_
 			}
 			catch (Exception exx)
 			{
-				FillMessageObject("sinvwrec : PreProcess1()",  "ILBO0011", exx.Message);
+				FillMessageObject("sinvwrec : PreProcess3()",  "ILBO0013", exx.Message);
 				throw new Exception(exx.Message, exx);
 			}
 		}

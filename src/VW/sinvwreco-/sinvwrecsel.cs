@@ -1637,7 +1637,7 @@ namespace sinvwreco_
 			}
 			catch(System.Exception ex)
 			{
-				FillMessageObject ("sinvwrecsel : PreProcess1()" , "ILBO0011" , ex.Message );
+				FillMessageObject ("sinvwrecsel : PreProcess2()" , "ILBO0012" , ex.Message );
 				throw new System.Exception (ex.Message, ex) ;
 			}
 		}
@@ -1653,7 +1653,7 @@ namespace sinvwreco_
 			}
 			catch(System.Exception ex)
 			{
-				FillMessageObject ("sinvwrecsel : PreProcess1()" , "ILBO0011" , ex.Message );
+				FillMessageObject ("sinvwrecsel : PreProcess2()" , "ILBO0012" , ex.Message );
 				throw new System.Exception (ex.Message, ex) ;
 			}
 		}
@@ -1773,7 +1773,7 @@ namespace sinvwreco_
 			}
 			catch(System.Exception ex)
 			{
-				FillMessageObject ("sinvwrecsel : PreProcess1()" , "ILBO0011" , ex.Message );
+				FillMessageObject ("sinvwrecsel : PreProcess3()" , "ILBO0013" , ex.Message );
 				throw new System.Exception (ex.Message, ex) ;
 			}
 		}
@@ -1789,7 +1789,7 @@ namespace sinvwreco_
 			}
 			catch(System.Exception ex)
 			{
-				FillMessageObject ("sinvwrecsel : PreProcess1()" , "ILBO0011" , ex.Message );
+				FillMessageObject ("sinvwrecsel : PreProcess3()" , "ILBO0013" , ex.Message );
 				throw new System.Exception (ex.Message, ex) ;
 			}
 		}

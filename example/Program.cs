@@ -1,4 +1,4 @@
-// The start: does the VW runtime's part for the sinvwreco callouts. It sets up the HTTP context of a VW request,
+// A console program that does the VW runtime's part for the sinvwreco callouts. It sets up the HTTP context of a VW request,
 // loads each callout by its class name, walks one screen round through its hooks and then the error hook of each step,
 // then reports an error through each callout's FillMessageObject and prints what the session's message object holds.
 using System;
